@@ -13,11 +13,11 @@ namespace WizardTest {
 	public class FourthPage : InteriorWizardPage {
 		private Label label1;
 		/// <summary>
-		/// Notification codes that the download posts to hwndNotify while it runs. WndProc handles
-		/// them, so they must match the values lmdfu.dll sends.
+		/// Notification codes that the download posts to hwndNotify while it runs, lmdfu.dll's
+		/// WM_DFU_* values. WndProc handles them.
 		/// </summary>
 		public const int WM_DFU_DOWNLOAD = 0x600;
-		public const int WM_DFU_VERIFY = 0x603;
+		public const int WM_DFU_VERIFY = 0x602;
 		public const int WM_DFU_COMPLETE = 0x604;
 		public const int WM_DFU_ERROR = 0x605;
 		public const int WM_DFU_PROGRESS = 0x606;
