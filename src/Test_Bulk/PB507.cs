@@ -2424,6 +2424,7 @@ namespace Test_Bulk
 
             Reader.BCD1Value = "";
             Reader.BCD2Value = "";
+            Reader.LINumericText = "";
 
             Writer.S7State = GSctrls0100.IndustrialCtrls.Leds.LBLed.LedState.Off;
             Writer.S6State = GSctrls0100.IndustrialCtrls.Leds.LBLed.LedState.Off;
