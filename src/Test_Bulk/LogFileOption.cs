@@ -32,15 +32,15 @@ namespace Test_Bulk
             {
                 LogFileNew.Checked = true;
                 FilenameBox.Enabled = true;
-                // LogFile must be non-empty here, because GetFullPath throws on an empty path. The
-                // text change stores the absolute path back into the setting.
-                txtLogFile.Text = System.IO.Path.GetFullPath(Settings1.Default.LogFile);
+                // GetFullPath throws on an empty path, so an empty LogFile stays empty. The text
+                // change stores the absolute path back into the setting.
+                txtLogFile.Text = Settings1.Default.LogFile == "" ? "" : System.IO.Path.GetFullPath(Settings1.Default.LogFile);
             }
             else if (Settings1.Default.Log == 2)
             {
                 LogFileAppend.Checked = true;
                 FilenameBox.Enabled = true;
-                txtLogFile.Text = System.IO.Path.GetFullPath(Settings1.Default.LogFile);
+                txtLogFile.Text = Settings1.Default.LogFile == "" ? "" : System.IO.Path.GetFullPath(Settings1.Default.LogFile);
             }
 
             // file size limit

@@ -2312,6 +2312,9 @@ namespace Test_Bulk
                         }
                         else
                         {
+                            // Limit reached: start the file anew
+                            OptionsForm.gLogStream.Close();
+                            OptionsForm.gLogStream = new StreamWriter(Settings1.Default.LogFile);
                             OptionsForm.gLogStream.WriteLine(line);
                             OptionsForm.gLogStream.Flush();
                         }
