@@ -171,7 +171,7 @@ namespace Test_Bulk
             // 
             // LevelRead
             // 
-            this.LevelRead.Font = new System.Drawing.Font("Microsoft Sans Serif", 26.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LevelRead.Font = new System.Drawing.Font("Microsoft Sans Serif", 22F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LevelRead.Location = new System.Drawing.Point(244, 86);
             this.LevelRead.Name = "LevelRead";
             this.LevelRead.Size = new System.Drawing.Size(171, 36);
@@ -181,7 +181,7 @@ namespace Test_Bulk
             // 
             // FreqRead
             // 
-            this.FreqRead.Font = new System.Drawing.Font("Microsoft Sans Serif", 26.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.FreqRead.Font = new System.Drawing.Font("Microsoft Sans Serif", 22F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FreqRead.Location = new System.Drawing.Point(218, 2);
             this.FreqRead.Name = "FreqRead";
             this.FreqRead.Size = new System.Drawing.Size(197, 36);
@@ -303,7 +303,7 @@ namespace Test_Bulk
             0,
             0,
             65536});
-            this.ChangeLevel.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ChangeLevelFunc_KeyUp);
+            this.ChangeLevel.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeLevelFunc_KeyDown);
             this.ChangeLevel.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ChangeLevel_MouseUp);
             // 
             // WaveformSettings
@@ -478,7 +478,7 @@ namespace Test_Bulk
             0,
             65536});
             this.ChangeFreq.ValueChanged += new System.EventHandler(this.ChangeFreq_ValueChanged);
-            this.ChangeFreq.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ChangeFreqFunc_KeyUp);
+            this.ChangeFreq.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ChangeFreqFunc_KeyDown);
             this.ChangeFreq.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ChangeFreq_MouseUp);
             // 
             // label1

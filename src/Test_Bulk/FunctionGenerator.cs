@@ -72,6 +72,10 @@ namespace Test_Bulk
             // Baselines for the mouse-up change checks.
             numvalueF = ChangeFreq.Value;
             numvalueL = ChangeLevel.Value;
+            // Mono's arrow buttons raise no MouseUp on the field; releasing one ends their mouse
+            // capture, which is taken as the left-button mouse-up.
+            ChangeFreq.Controls[0].MouseCaptureChanged += delegate { ChangeFreq_MouseUp(ChangeFreq, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)); };
+            ChangeLevel.Controls[0].MouseCaptureChanged += delegate { ChangeLevel_MouseUp(ChangeLevel, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)); };
         }
 
         public string ResultBoxText
@@ -307,9 +311,10 @@ namespace Test_Bulk
             }
         }
 
-        private void ChangeFreqFunc_KeyUp(object sender, KeyEventArgs e)
+        private void ChangeFreqFunc_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyValue 13 is Enter, so the value is sent only on Enter and not on each keystroke.
+            // Wired to KeyDown: Mono's NumericUpDown raises no KeyUp.
             if (e.KeyValue == '\r')
             {
                 // In MHz the value is capped at 1, the 1 MHz top.
@@ -338,7 +343,7 @@ namespace Test_Bulk
         }
 
 
-        private void ChangeLevelFunc_KeyUp(object sender, KeyEventArgs e)
+        private void ChangeLevelFunc_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyValue == '\r')
             {
@@ -766,12 +771,14 @@ namespace Test_Bulk
             float.TryParse(ChangeFreq.Text, out result);
 
             // FreqKnob works in 0.1 Hz units: MinValue 1 = 0.1 Hz and MaxValue 10,000,000 = 1 MHz.
-            // Below 10,000 (1 kHz) the value is shown in Hz, so 2,500 / 10 = 250 Hz.
+            // Below 10,000 (1 kHz) the value is shown in Hz, so 2,500 / 10 = 250 Hz. The field is
+            // set through Value: on Mono a Text set by code does not reach Value, which x10 and /10
+            // use.
             if (FreqKnob.Value < 10000) //Hz
             {
                 Multiple.SelectedIndex = 0;
 
-                ChangeFreq.Text = (FreqKnob.Value / 10).ToString();
+                ChangeFreq.Value = Math.Round((decimal)FreqKnob.Value / 10, 1);
             }
             else if ((FreqKnob.Value > 9999) && (FreqKnob.Value < 10000000))//KHz
             {
@@ -820,7 +827,7 @@ namespace Test_Bulk
                 }
                 // Shown in kHz, so 25,000 / 10,000 = 2.5 kHz. The sub-range above was picked from
                 // the text as it was before this line replaces it.
-                ChangeFreq.Text = (FreqKnob.Value / 10000).ToString();
+                ChangeFreq.Value = Math.Round((decimal)FreqKnob.Value / 10000, 3);
                 
             }/// FIM Khz
             else
@@ -986,7 +993,7 @@ namespace Test_Bulk
         private void LevelKnob_ChangeValue(object sender, LBKnobEventArgs e)
         {
             // Reverse of SendLevel: knob value 35 shows as 3.5.
-            ChangeLevel.Text = (LevelKnob.Value / 10).ToString();
+            ChangeLevel.Value = Math.Round((decimal)LevelKnob.Value / 10, 1);
         }
 
 
@@ -1011,8 +1018,9 @@ namespace Test_Bulk
 		private void RangeUp_Click(object sender, EventArgs e)
 		{
             // Up to 1,000,000 (100 kHz), ×10 still stays within 1 MHz. Above that the knob is
-            // pinned to 10,000,000, which is 1 MHz. Changing the value raises ValueChanged, which
-            // moves the unit when the value leaves its range.
+            // pinned to 10,000,000, which is 1 MHz, and the field moved to MHz (1.000), which
+            // SendFrequency sends. Changing the value raises ValueChanged, which moves the unit
+            // when the value leaves its range.
             if (FreqKnob.Value <= 1000000)
             {
                 ChangeFreq.Value *= 10;
@@ -1021,6 +1029,7 @@ namespace Test_Bulk
             {
                 FreqKnob.Value = (float)10000000;
                 ulFrequency = 10000000;
+                Multiple.SelectedIndex = 2;
             }
             SendFrequency();
 			

@@ -1,0 +1,153 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using GSctrls0100.IndustrialCtrls.Leds;
+using Test_Bulk;
+using Xunit;
+
+namespace Tests
+{
+    public class GeneratorTests
+    {
+        static void Connect(PB507 main)
+        {
+            TestUtil.Call(main, "Connect_Click", main, EventArgs.Empty);
+            Assert.True(TestUtil.Pump(() => PB507.DevConnected));
+        }
+
+        // Puts the trainer back to its defaults, disconnects and closes the windows
+        static void Close(PB507 main)
+        {
+            if (PB507.DevConnected)
+            {
+                main.SendData(0, usb_protocol.SET_DEFAULT_CONFIG, 0);
+                TestUtil.Pump(() => FunctionGenerator.ulFrequency == 10000 && PulseGenerator.ucDuty == 50 && PulseGenerator.ucCMOSOnOff == 0);
+            }
+            TestUtil.Call(main, "Connect_Click", main, EventArgs.Empty);
+            TestUtil.Field<Form>(main, "FGen").Dispose();
+            TestUtil.Field<Form>(main, "PGen").Dispose();
+            main.Dispose();
+        }
+
+        // Enter in a field, as the keyboard raises it
+        static void Enter(NumericUpDown field)
+        {
+            TestUtil.Call(field, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+        }
+
+        static FunctionGenerator OpenFGen(PB507 main)
+        {
+            TestUtil.Call(main, "functionGeneratorToolStripMenuItem_Click", main, EventArgs.Empty);
+            return TestUtil.Field<FunctionGenerator>(main, "FGen");
+        }
+
+        static PulseGenerator OpenPGen(PB507 main)
+        {
+            TestUtil.Call(main, "pulseGeneratorToolStripMenuItem_Click", main, EventArgs.Empty);
+            return TestUtil.Field<PulseGenerator>(main, "PGen");
+        }
+
+        [Fact]
+        public void FunctionGeneratorSendsFrequencyOnEnter()
+        {
+            PB507 main = TestUtil.NewMainForm();
+            try
+            {
+                Connect(main);
+                FunctionGenerator fg = OpenFGen(main);
+                NumericUpDown freq = TestUtil.Field<NumericUpDown>(fg, "ChangeFreq");
+                freq.Value = 2500;
+                Enter(freq);
+                Assert.True(TestUtil.Pump(() => fg.FreqReadText == "2.500 KHz"));
+                Assert.Equal("400.0 us", fg.TimeReadText);
+                Assert.Contains("Function Generator frequency set to 2.500 KHz.", TestUtil.Field<ListBox>(main, "Log").Items.Cast<object>().Select(o => o.ToString()));
+            }
+            finally
+            {
+                Close(main);
+            }
+        }
+
+        [Fact]
+        public void FunctionGeneratorTimesTenAbove100KHzStopsAt1MHz()
+        {
+            PB507 main = TestUtil.NewMainForm();
+            try
+            {
+                Connect(main);
+                FunctionGenerator fg = OpenFGen(main);
+                NumericUpDown freq = TestUtil.Field<NumericUpDown>(fg, "ChangeFreq");
+                freq.Value = 250000;
+                Enter(freq);
+                Assert.True(TestUtil.Pump(() => fg.FreqReadText == "250.0 KHz"));
+
+                TestUtil.Call(fg, "RangeUp_Click", fg, EventArgs.Empty);
+                Assert.True(TestUtil.Pump(() => fg.FreqReadText == "1.000 MHz"));
+            }
+            finally
+            {
+                Close(main);
+            }
+        }
+
+        [Fact]
+        public void PulseGeneratorSettingsComeBackToItsOwnReadings()
+        {
+            PB507 main = TestUtil.NewMainForm();
+            try
+            {
+                Connect(main);
+                PulseGenerator pg = OpenPGen(main);
+                NumericUpDown duty = TestUtil.Field<NumericUpDown>(pg, "ChangeDuty");
+                duty.Value = 25;
+                Enter(duty);
+                Assert.True(TestUtil.Pump(() => pg.DutyReadText == "25 %"));
+
+                // PB_PULSE_GEN reaches the second-instrument branch: the function generator keeps 1 kHz
+                NumericUpDown freq = TestUtil.Field<NumericUpDown>(pg, "ChangeFreq");
+                freq.Value = 2500;
+                Enter(freq);
+                Assert.True(TestUtil.Pump(() => pg.FreqReadText == "2.500 KHz"));
+                Assert.Equal("400.0 us", pg.TimeReadText);
+                Assert.Equal(10000u, FunctionGenerator.ulFrequency);
+            }
+            finally
+            {
+                Close(main);
+            }
+        }
+
+        [Fact]
+        public void PulseGeneratorCMOSOfflineThenOnAndReopened()
+        {
+            PB507 main = TestUtil.NewMainForm();
+            try
+            {
+                PulseGenerator pg = OpenPGen(main);
+                CheckBox cmos = TestUtil.Field<CheckBox>(pg, "CMOSOnOff");
+                cmos.Checked = true;
+                TestUtil.Call(pg, "CMOSOnOff_Click", cmos, EventArgs.Empty);
+                Assert.Equal("Offline mode.", pg.ResultBoxText);
+
+                // Connecting shows the trainer's state, CMOS off, so the click checks it again
+                Connect(main);
+                cmos.Checked = true;
+                TestUtil.Call(pg, "CMOSOnOff_Click", cmos, EventArgs.Empty);
+                Assert.True(TestUtil.Pump(() => pg.ResultBoxText == "CMOS On."));
+                Assert.Equal(LBLed.LedState.On, pg.LedCMOSOnOffState);
+
+                // Load restores the window from the trainer's state
+                pg.Close();
+                pg = OpenPGen(main);
+                Assert.True(pg.CMOSOnOffState);
+                Assert.Equal(LBLed.LedState.On, pg.LedCMOSOnOffState);
+                Assert.Equal("1.000 KHz", pg.FreqReadText);
+                Assert.Equal("50 %", pg.DutyReadText);
+            }
+            finally
+            {
+                Close(main);
+            }
+        }
+    }
+}
