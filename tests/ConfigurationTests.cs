@@ -8,11 +8,6 @@ namespace Tests
 {
     public class ConfigurationTests
     {
-        static string[] LogLines(PB507 main)
-        {
-            return TestUtil.Field<ListBox>(main, "Log").Items.Cast<object>().Select(o => o.ToString()).ToArray();
-        }
-
         static Configuration OpenCfg(PB507 main)
         {
             TestUtil.Call(main, "configurationToolStripMenuItem_Click", main, EventArgs.Empty);
@@ -25,8 +20,7 @@ namespace Tests
             PB507 main = TestUtil.NewMainForm();
             try
             {
-                TestUtil.Call(main, "Connect_Click", main, EventArgs.Empty);
-                Assert.True(TestUtil.Pump(() => PB507.DevConnected));
+                TestUtil.Connect(main);
                 Configuration cfg = OpenCfg(main);
                 Assert.True(cfg.AutomaticState && cfg.Locked && cfg.PageScrollMan);
 
@@ -36,9 +30,9 @@ namespace Tests
                 Assert.True(TestUtil.Pump(() => Configuration.PageScrolling == 2));
                 Assert.True(Configuration.bCounterMode);
                 Assert.True(Configuration.bLockUnlock);
-                Assert.Contains("Frequency counter set to manual mode.", LogLines(main));
-                Assert.Contains("Front panel buttons unlocked.", LogLines(main));
-                Assert.Contains("Page scrolling set to jump.", LogLines(main));
+                Assert.Contains("Frequency counter set to manual mode.", TestUtil.LogLines(main));
+                Assert.Contains("Front panel buttons unlocked.", TestUtil.LogLines(main));
+                Assert.Contains("Page scrolling set to jump.", TestUtil.LogLines(main));
 
                 cfg.Close();
                 cfg = OpenCfg(main);
@@ -54,8 +48,7 @@ namespace Tests
             }
             finally
             {
-                TestUtil.Call(main, "Connect_Click", main, EventArgs.Empty);
-                main.Dispose();
+                TestUtil.Close(main);
             }
         }
 

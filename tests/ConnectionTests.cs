@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using GSctrls0100.IndustrialCtrls.Leds;
@@ -13,20 +12,6 @@ namespace Tests
         static void ClickConnect(PB507 main)
         {
             TestUtil.Call(main, "Connect_Click", main, EventArgs.Empty);
-        }
-
-        static string[] LogLines(PB507 main)
-        {
-            return TestUtil.Field<ListBox>(main, "Log").Items.Cast<object>().Select(o => o.ToString()).ToArray();
-        }
-
-        // Disconnects when still connected or searching, so no reader or notifier outlives the test
-        static void Close(PB507 main)
-        {
-            Stubs.Trainer.Command("plug");
-            if (TestUtil.Field<Button>(main, "Connect").Text == "Disconnect")
-                ClickConnect(main);
-            main.Dispose();
         }
 
         [Fact]
@@ -46,8 +31,8 @@ namespace Tests
                 LBLed led = TestUtil.Field<LBLed>(main, "LedConnect");
                 Assert.Equal(LBLed.LedState.On, led.State);
                 Assert.Equal(Color.GreenYellow, led.LedColor);
-                Assert.Contains("Product string: PB-507 Trainer", LogLines(main));
-                Assert.Contains("PB-507 Trainer connected.", LogLines(main));
+                Assert.Contains("Product string: PB-507 Trainer", TestUtil.LogLines(main));
+                Assert.Contains("PB-507 Trainer connected.", TestUtil.LogLines(main));
 
                 // The trainer's default state, from its 0x80 answer
                 Assert.Equal(10000u, FunctionGenerator.ulFrequency);
@@ -59,12 +44,12 @@ namespace Tests
 
                 ClickConnect(main);
                 Assert.False(PB507.DevConnected);
-                Assert.Contains("PB-507 Trainer disconnected.", LogLines(main));
+                Assert.Contains("PB-507 Trainer disconnected.", TestUtil.LogLines(main));
                 Assert.Equal("Disconnected", TestUtil.Field<ToolStripStatusLabel>(main, "tsStatus").Text);
             }
             finally
             {
-                Close(main);
+                TestUtil.Close(main);
             }
         }
 
@@ -75,19 +60,18 @@ namespace Tests
             PB507 main = TestUtil.NewMainForm();
             try
             {
-                ClickConnect(main);
-                Assert.True(TestUtil.Pump(() => PB507.DevConnected));
+                TestUtil.Connect(main);
                 FunctionGenerator fgen = TestUtil.Field<FunctionGenerator>(main, "FGen");
 
                 Stubs.Trainer.Command("raw 01 0D 96");
                 Assert.True(TestUtil.Pump(() => fgen.ResultBoxText == "Wrong header length!"));
                 Stubs.Trainer.Command("raw 02 0C 96");
                 Assert.True(TestUtil.Pump(() => fgen.ResultBoxText == "Wrong protocol version!"));
-                Assert.DoesNotContain(LogLines(main), l => l.Contains("calibration mode"));
+                Assert.DoesNotContain(TestUtil.LogLines(main), l => l.Contains("calibration mode"));
             }
             finally
             {
-                Close(main);
+                TestUtil.Close(main);
             }
         }
 
@@ -111,7 +95,7 @@ namespace Tests
             }
             finally
             {
-                Close(main);
+                TestUtil.Close(main);
             }
         }
     }

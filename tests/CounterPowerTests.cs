@@ -7,26 +7,13 @@ using Xunit;
 
 namespace Tests
 {
-    public class CounterPowerTests
+    public class CounterPowerTests : IDisposable
     {
-        static void Connect(PB507 main)
+        // The readings and LEDs come from notices only, not from the trainer's default state
+        public void Dispose()
         {
-            TestUtil.Call(main, "Connect_Click", main, EventArgs.Empty);
-            Assert.True(TestUtil.Pump(() => PB507.DevConnected));
-        }
-
-        // Puts the trainer back to its defaults, disconnects and clears what the tests left behind
-        static void Close(PB507 main)
-        {
-            if (PB507.DevConnected)
-            {
-                main.SendData(0, usb_protocol.SET_DEFAULT_CONFIG, 0);
-                TestUtil.Pump(() => Counter.bPolarity == 0 && DCPowerSupplies.usPosV == 50);
-            }
-            TestUtil.Call(main, "Connect_Click", main, EventArgs.Empty);
             Counter.ulFrequency = 0;
             DCPowerSupplies.ulUPSLeds = 0;
-            main.Dispose();
         }
 
         static Counter OpenCounter(PB507 main)
@@ -51,7 +38,7 @@ namespace Tests
                 TestUtil.Call(cnt, "ButtonBipolar_Click", cnt, EventArgs.Empty);
                 Assert.Equal("Offline mode.", cnt.ResultBoxText);
 
-                Connect(main);
+                TestUtil.Connect(main);
                 TestUtil.Call(cnt, "ButtonBipolar_Click", cnt, EventArgs.Empty);
                 Assert.True(TestUtil.Pump(() => cnt.ResultBoxText == "Bipolar input."));
                 Assert.Equal(LBLed.LedState.On, cnt.BipolarLedState);
@@ -73,7 +60,7 @@ namespace Tests
             }
             finally
             {
-                Close(main);
+                TestUtil.Close(main);
             }
         }
 
@@ -83,7 +70,7 @@ namespace Tests
             PB507 main = TestUtil.NewMainForm();
             try
             {
-                Connect(main);
+                TestUtil.Connect(main);
                 Counter cnt = OpenCounter(main);
                 Stubs.Trainer.Command("cstatus 20");
                 Stubs.Trainer.Command("counter 2500 4000000000");
@@ -104,7 +91,7 @@ namespace Tests
             }
             finally
             {
-                Close(main);
+                TestUtil.Close(main);
             }
         }
 
@@ -114,13 +101,12 @@ namespace Tests
             PB507 main = TestUtil.NewMainForm();
             try
             {
-                Connect(main);
+                TestUtil.Connect(main);
                 DCPowerSupplies ups = OpenSupplies(main);
                 TestUtil.Field<NumericUpDown>(ups, "ChangeVplus").Value = 12.5M;
                 TestUtil.Call(ups, "ChangeVplus_KeyDown", ups, new KeyEventArgs(Keys.Enter));
                 Assert.True(TestUtil.Pump(() => ups.VplusText == "12.5 V"));
-                string[] lines = TestUtil.Field<ListBox>(main, "Log").Items.Cast<object>().Select(o => o.ToString()).ToArray();
-                Assert.Contains("User power supply positive voltage set to 12.5 V.", lines);
+                Assert.Contains("User power supply positive voltage set to 12.5 V.", TestUtil.LogLines(main));
 
                 TestUtil.Field<NumericUpDown>(ups, "ChangeVminus").Value = 5M;
                 TestUtil.Call(ups, "ChangeVminus_KeyDown", ups, new KeyEventArgs(Keys.Enter));
@@ -136,7 +122,7 @@ namespace Tests
             }
             finally
             {
-                Close(main);
+                TestUtil.Close(main);
             }
         }
 
@@ -146,7 +132,7 @@ namespace Tests
             PB507 main = TestUtil.NewMainForm();
             try
             {
-                Connect(main);
+                TestUtil.Connect(main);
                 DCPowerSupplies ups = OpenSupplies(main);
                 // +V pair 10 (red), -V and 5 V green; measured 9.0, 3.0 and 5.0 V
                 Stubs.Trainer.Command("ups 02 9050000 3050000 5050000");
@@ -163,7 +149,7 @@ namespace Tests
             }
             finally
             {
-                Close(main);
+                TestUtil.Close(main);
             }
         }
     }

@@ -10,29 +10,6 @@ namespace Tests
 {
     public class DigitalTests
     {
-        static void Connect(PB507 main)
-        {
-            TestUtil.Call(main, "Connect_Click", main, EventArgs.Empty);
-            Assert.True(TestUtil.Pump(() => PB507.DevConnected));
-        }
-
-        // Puts the trainer back to its defaults and disconnects
-        static void Close(PB507 main)
-        {
-            if (PB507.DevConnected)
-            {
-                main.SendData(0, usb_protocol.SET_DEFAULT_CONFIG, 0);
-                TestUtil.Pump(() => DigitalWriter.usLogicSwitches == 0 && DigitalReader.ulLIState == 0);
-                TestUtil.Call(main, "Connect_Click", main, EventArgs.Empty);
-            }
-            main.Dispose();
-        }
-
-        static bool Logged(PB507 main, string line)
-        {
-            return TestUtil.Field<ListBox>(main, "Log").Items.Cast<object>().Any(o => o.ToString() == line);
-        }
-
         static void Click(Form window, string handler, string button)
         {
             TestUtil.Call(window, handler, TestUtil.Field<Button>(window, button), EventArgs.Empty);
@@ -55,7 +32,7 @@ namespace Tests
             PB507 main = TestUtil.NewMainForm();
             try
             {
-                Connect(main);
+                TestUtil.Connect(main);
                 TestUtil.Call(main, "WriterToolStripMenuItem_Click", main, EventArgs.Empty);
                 DigitalWriter w = TestUtil.Field<DigitalWriter>(main, "Writer");
 
@@ -65,20 +42,20 @@ namespace Tests
                 Assert.True(TestUtil.Pump(() => w.LSNumericText == "81"));
                 Assert.Equal(Color.Red, w.S7Color);
                 Assert.Equal(Color.GreenYellow, w.S6Color);
-                Assert.True(Logged(main, "Logic switches state = 81 Hex."));
+                Assert.Contains("Logic switches state = 81 Hex.", TestUtil.LogLines(main));
 
                 Click(w, "LSLevel_Click", "LSCMOS");
                 Assert.True(TestUtil.Pump(() => w.LSCMOSLedState == LBLed.LedState.On));
 
                 TestUtil.Call(w, "PushButton_MouseDown", TestUtil.Field<Button>(w, "PB1"), new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
                 Assert.True(TestUtil.Pump(() => w.PB1NOState == LBLed.LedState.On));
-                Assert.True(Logged(main, "Debounced pushbutton 1 state changed to NO."));
+                Assert.Contains("Debounced pushbutton 1 state changed to NO.", TestUtil.LogLines(main));
                 TestUtil.Call(w, "PushButton_MouseUp", TestUtil.Field<Button>(w, "PB1"), new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
                 Assert.True(TestUtil.Pump(() => w.PB1NCState == LBLed.LedState.On));
 
                 Click(w, "SPDT_Click", "SPDT2");
                 Assert.True(TestUtil.Pump(() => w.SPDT2_2State == LBLed.LedState.On));
-                Assert.True(Logged(main, "SPDT 2 state set to 2."));
+                Assert.Contains("SPDT 2 state set to 2.", TestUtil.LogLines(main));
 
                 // A reopened window shows the same
                 w.Close();
@@ -93,7 +70,7 @@ namespace Tests
             }
             finally
             {
-                Close(main);
+                TestUtil.Close(main);
             }
         }
 
@@ -108,10 +85,10 @@ namespace Tests
                 Click(r, "LPMode_Click", "MemMode");
                 Assert.Equal("Offline mode.", r.ResultBoxText);
 
-                Connect(main);
+                TestUtil.Connect(main);
                 Click(r, "LPMode_Click", "MemMode");
                 Assert.True(TestUtil.Pump(() => r.MemModeLedState == LBLed.LedState.On));
-                Assert.True(Logged(main, "Logic probe mode set to MEM."));
+                Assert.Contains("Logic probe mode set to MEM.", TestUtil.LogLines(main));
                 Click(r, "LPLevel_Click", "LPCMOS");
                 Assert.True(TestUtil.Pump(() => r.LPCMOSLedState == LBLed.LedState.On));
 
@@ -134,7 +111,7 @@ namespace Tests
             }
             finally
             {
-                Close(main);
+                TestUtil.Close(main);
             }
         }
 

@@ -9,26 +9,6 @@ namespace Tests
 {
     public class GeneratorTests
     {
-        static void Connect(PB507 main)
-        {
-            TestUtil.Call(main, "Connect_Click", main, EventArgs.Empty);
-            Assert.True(TestUtil.Pump(() => PB507.DevConnected));
-        }
-
-        // Puts the trainer back to its defaults, disconnects and closes the windows
-        static void Close(PB507 main)
-        {
-            if (PB507.DevConnected)
-            {
-                main.SendData(0, usb_protocol.SET_DEFAULT_CONFIG, 0);
-                TestUtil.Pump(() => FunctionGenerator.ulFrequency == 10000 && PulseGenerator.ucDuty == 50 && PulseGenerator.ucCMOSOnOff == 0);
-            }
-            TestUtil.Call(main, "Connect_Click", main, EventArgs.Empty);
-            TestUtil.Field<Form>(main, "FGen").Dispose();
-            TestUtil.Field<Form>(main, "PGen").Dispose();
-            main.Dispose();
-        }
-
         // Enter in a field, as the keyboard raises it
         static void Enter(NumericUpDown field)
         {
@@ -53,18 +33,18 @@ namespace Tests
             PB507 main = TestUtil.NewMainForm();
             try
             {
-                Connect(main);
+                TestUtil.Connect(main);
                 FunctionGenerator fg = OpenFGen(main);
                 NumericUpDown freq = TestUtil.Field<NumericUpDown>(fg, "ChangeFreq");
                 freq.Value = 2500;
                 Enter(freq);
                 Assert.True(TestUtil.Pump(() => fg.FreqReadText == "2.500 KHz"));
                 Assert.Equal("400.0 us", fg.TimeReadText);
-                Assert.Contains("Function Generator frequency set to 2.500 KHz.", TestUtil.Field<ListBox>(main, "Log").Items.Cast<object>().Select(o => o.ToString()));
+                Assert.Contains("Function Generator frequency set to 2.500 KHz.", TestUtil.LogLines(main));
             }
             finally
             {
-                Close(main);
+                TestUtil.Close(main);
             }
         }
 
@@ -74,7 +54,7 @@ namespace Tests
             PB507 main = TestUtil.NewMainForm();
             try
             {
-                Connect(main);
+                TestUtil.Connect(main);
                 FunctionGenerator fg = OpenFGen(main);
                 NumericUpDown freq = TestUtil.Field<NumericUpDown>(fg, "ChangeFreq");
                 freq.Value = 250000;
@@ -86,7 +66,7 @@ namespace Tests
             }
             finally
             {
-                Close(main);
+                TestUtil.Close(main);
             }
         }
 
@@ -96,7 +76,7 @@ namespace Tests
             PB507 main = TestUtil.NewMainForm();
             try
             {
-                Connect(main);
+                TestUtil.Connect(main);
                 PulseGenerator pg = OpenPGen(main);
                 NumericUpDown duty = TestUtil.Field<NumericUpDown>(pg, "ChangeDuty");
                 duty.Value = 25;
@@ -113,7 +93,7 @@ namespace Tests
             }
             finally
             {
-                Close(main);
+                TestUtil.Close(main);
             }
         }
 
@@ -130,7 +110,7 @@ namespace Tests
                 Assert.Equal("Offline mode.", pg.ResultBoxText);
 
                 // Connecting shows the trainer's state, CMOS off, so the click checks it again
-                Connect(main);
+                TestUtil.Connect(main);
                 cmos.Checked = true;
                 TestUtil.Call(pg, "CMOSOnOff_Click", cmos, EventArgs.Empty);
                 Assert.True(TestUtil.Pump(() => pg.ResultBoxText == "CMOS On."));
@@ -146,7 +126,7 @@ namespace Tests
             }
             finally
             {
-                Close(main);
+                TestUtil.Close(main);
             }
         }
     }

@@ -1,5 +1,3 @@
-using System.Linq;
-using System.Windows.Forms;
 using Test_Bulk;
 using Xunit;
 
@@ -15,7 +13,7 @@ namespace Tests
             {
                 TestUtil.Call(main, "timer1_Tick", main, System.EventArgs.Empty);
 
-                string[] lines = TestUtil.Field<ListBox>(main, "Log").Items.Cast<object>().Select(o => o.ToString()).ToArray();
+                string[] lines = TestUtil.LogLines(main);
                 Assert.Contains("Welcome to the PB 507 Trainer control program.", lines);
                 Assert.Contains("Version 1.0.0.0/09.2012.", lines);
                 Assert.Contains(lines, l => l.StartsWith("Today is "));

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Test_Bulk;
@@ -21,6 +22,41 @@ namespace Tests
             Program.MainForm.Show();
             Application.DoEvents();
             return Program.MainForm;
+        }
+
+        /// <summary>
+        /// Connect, as the button does, until the trainer has answered.
+        /// </summary>
+        public static void Connect(PB507 main)
+        {
+            Call(main, "Connect_Click", main, EventArgs.Empty);
+            Assert.True(Pump(() => PB507.DevConnected));
+        }
+
+        public static string[] LogLines(PB507 main)
+        {
+            return Field<ListBox>(main, "Log").Items.Cast<object>().Select(o => o.ToString()).ToArray();
+        }
+
+        /// <summary>
+        /// Ends a test: the trainer plugged in and back in its default state, the main window
+        /// disconnected and every window closed, so the next test starts clean.
+        /// </summary>
+        public static void Close(PB507 main)
+        {
+            Stubs.Trainer.Command("plug");
+            if (PB507.DevConnected)
+            {
+                // The trainer answers the default configuration with its whole state (0x80)
+                int iAnswers = LogLines(main).Count(l => l == "PB-507 Trainer connected.");
+                main.SendData(0, usb_protocol.SET_DEFAULT_CONFIG, 0);
+                Pump(() => LogLines(main).Count(l => l == "PB-507 Trainer connected.") > iAnswers);
+            }
+            if (Field<Button>(main, "Connect").Text == "Disconnect")
+                Call(main, "Connect_Click", main, EventArgs.Empty);
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                f.Dispose();
+            main.Dispose();
         }
 
         /// <summary>
