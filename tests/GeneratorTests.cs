@@ -36,11 +36,18 @@ namespace Tests
                 TestUtil.Connect(main);
                 FunctionGenerator fg = OpenFGen(main);
                 NumericUpDown freq = TestUtil.Field<NumericUpDown>(fg, "ChangeFreq");
-                freq.Value = 2500;
+                // The field opens on the trainer's 1 kHz, in kHz
+                freq.Value = 2.5M;
                 Enter(freq);
                 Assert.True(TestUtil.Pump(() => fg.FreqReadText == "2.500 KHz"));
                 Assert.Equal("400.0 us", fg.TimeReadText);
                 Assert.Contains("Function Generator frequency set to 2.500 KHz.", TestUtil.LogLines(main));
+
+                // Reopened, the fields hold the readings' values through the knobs
+                fg.Close();
+                fg = OpenFGen(main);
+                Assert.Equal(2.5M, TestUtil.Field<NumericUpDown>(fg, "ChangeFreq").Value);
+                Assert.Equal(5.0M, TestUtil.Field<NumericUpDown>(fg, "ChangeLevel").Value);
             }
             finally
             {
@@ -57,7 +64,7 @@ namespace Tests
                 TestUtil.Connect(main);
                 FunctionGenerator fg = OpenFGen(main);
                 NumericUpDown freq = TestUtil.Field<NumericUpDown>(fg, "ChangeFreq");
-                freq.Value = 250000;
+                freq.Value = 250;
                 Enter(freq);
                 Assert.True(TestUtil.Pump(() => fg.FreqReadText == "250.0 KHz"));
 

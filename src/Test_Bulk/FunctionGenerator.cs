@@ -1018,9 +1018,8 @@ namespace Test_Bulk
 		private void RangeUp_Click(object sender, EventArgs e)
 		{
             // Up to 1,000,000 (100 kHz), ×10 still stays within 1 MHz. Above that the knob is
-            // pinned to 10,000,000, which is 1 MHz, and the field moved to MHz (1.000), which
-            // SendFrequency sends. Changing the value raises ValueChanged, which moves the unit
-            // when the value leaves its range.
+            // pinned to 10,000,000, which is 1 MHz. Changing the value raises ValueChanged, which
+            // moves the unit when the value leaves its range.
             if (FreqKnob.Value <= 1000000)
             {
                 ChangeFreq.Value *= 10;
@@ -1029,7 +1028,6 @@ namespace Test_Bulk
             {
                 FreqKnob.Value = (float)10000000;
                 ulFrequency = 10000000;
-                Multiple.SelectedIndex = 2;
             }
             SendFrequency();
 			

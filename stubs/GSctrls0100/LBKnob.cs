@@ -1,6 +1,7 @@
 // Stand-in for the GSctrls0100 industrial controls library (not served by any registry):
 // a round knob whose indicator shows Value between MinValue and MaxValue. Dragging it with the
-// left mouse button turns it over a 270 degree sweep and raises KnobChangeValue.
+// left mouse button turns it over a 270 degree sweep. Any change of Value, by the mouse or by
+// code, raises KnobChangeValue.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -57,8 +58,11 @@ namespace GSctrls0100.IndustrialCtrls.Knobs
             get { return fValue; }
             set
             {
+                float fOld = fValue;
                 fValue = Math.Max(fMinValue, Math.Min(fMaxValue, value));
                 Invalidate();
+                if (fValue != fOld && KnobChangeValue != null)
+                    KnobChangeValue(this, new LBKnobEventArgs());
             }
         }
 
@@ -93,10 +97,7 @@ namespace GSctrls0100.IndustrialCtrls.Knobs
             if (fromStart > SWEEP_ANGLE)
                 fromStart = (fromStart < SWEEP_ANGLE + 45) ? SWEEP_ANGLE : 0;
 
-            float fOld = fValue;
             Value = fMinValue + (float)(fromStart / SWEEP_ANGLE) * (fMaxValue - fMinValue);
-            if (fValue != fOld && KnobChangeValue != null)
-                KnobChangeValue(this, new LBKnobEventArgs());
         }
 
         protected override void OnPaint(PaintEventArgs e)
