@@ -103,12 +103,12 @@ namespace Tests
             {
                 TestUtil.Connect(main);
                 DCPowerSupplies ups = OpenSupplies(main);
-                TestUtil.Field<NumericUpDown>(ups, "ChangeVplus").Value = 12.5M;
+                TestUtil.Type(TestUtil.Field<NumericUpDown>(ups, "ChangeVplus"), "12.5");
                 TestUtil.Call(ups, "ChangeVplus_KeyDown", ups, new KeyEventArgs(Keys.Enter));
                 Assert.True(TestUtil.Pump(() => ups.VplusText == "12.5 V"));
                 Assert.Contains("User power supply positive voltage set to 12.5 V.", TestUtil.LogLines(main));
 
-                TestUtil.Field<NumericUpDown>(ups, "ChangeVminus").Value = 5M;
+                TestUtil.Type(TestUtil.Field<NumericUpDown>(ups, "ChangeVminus"), "5");
                 TestUtil.Call(ups, "ChangeVminus_KeyDown", ups, new KeyEventArgs(Keys.Enter));
                 Assert.True(TestUtil.Pump(() => ups.ResultBoxText == "-V updated."));
                 Assert.Equal("- 5.0 V", ups.VminusText);

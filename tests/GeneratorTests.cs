@@ -86,17 +86,23 @@ namespace Tests
                 TestUtil.Connect(main);
                 PulseGenerator pg = OpenPGen(main);
                 NumericUpDown duty = TestUtil.Field<NumericUpDown>(pg, "ChangeDuty");
-                duty.Value = 25;
+                TestUtil.Type(duty, "25");
                 Enter(duty);
                 Assert.True(TestUtil.Pump(() => pg.DutyReadText == "25 %"));
 
                 // PB_PULSE_GEN reaches the second-instrument branch: the function generator keeps 1 kHz
                 NumericUpDown freq = TestUtil.Field<NumericUpDown>(pg, "ChangeFreq");
-                freq.Value = 2500;
+                TestUtil.Type(freq, "2500");
                 Enter(freq);
                 Assert.True(TestUtil.Pump(() => pg.FreqReadText == "2.500 KHz"));
                 Assert.Equal("400.0 us", pg.TimeReadText);
                 Assert.Equal(10000u, FunctionGenerator.ulFrequency);
+
+                // Reopened, the fields hold the current values
+                pg.Close();
+                pg = OpenPGen(main);
+                Assert.Equal(2500M, TestUtil.Field<NumericUpDown>(pg, "ChangeFreq").Value);
+                Assert.Equal(25M, TestUtil.Field<NumericUpDown>(pg, "ChangeDuty").Value);
             }
             finally
             {

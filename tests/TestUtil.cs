@@ -33,6 +33,16 @@ namespace Tests
             Assert.True(Pump(() => PB507.DevConnected));
         }
 
+        /// <summary>
+        /// Types into a field as Mono's KeyDown finds it after an earlier Enter: the text is
+        /// there, but the field does not count it as an edit, so Value holds the previous number.
+        /// </summary>
+        public static void Type(NumericUpDown field, string text)
+        {
+            field.Controls.OfType<TextBox>().First().Text = text;
+            typeof(UpDownBase).GetProperty("UserEdit", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(field, false);
+        }
+
         public static string[] LogLines(PB507 main)
         {
             return Field<ListBox>(main, "Log").Items.Cast<object>().Select(o => o.ToString()).ToArray();

@@ -129,7 +129,7 @@ namespace Test_Bulk
             // NumericUpDown raises no KeyUp.
             if (e.KeyValue == '\r')
             {
-                if (Program.MainForm.SendData((uint)(ChangeVplus.Value * 10), usb_protocol.SET_DCVOLTAGE, usb_protocol.PB_POS_VOLT) == false)
+                if (Program.MainForm.SendData((uint)(PB507.TypedValue(ChangeVplus) * 10), usb_protocol.SET_DCVOLTAGE, usb_protocol.PB_POS_VOLT) == false)
                 {
                     ResultBox.Text = "Offline mode.";
                 }
@@ -141,7 +141,7 @@ namespace Test_Bulk
             // The size of the negative voltage: 5.0 goes as 50 for -5.0 V
             if (e.KeyValue == '\r')
             {
-                if (Program.MainForm.SendData((uint)(ChangeVminus.Value * 10), usb_protocol.SET_DCVOLTAGE, usb_protocol.PB_NEG_VOLT) == false)
+                if (Program.MainForm.SendData((uint)(PB507.TypedValue(ChangeVminus) * 10), usb_protocol.SET_DCVOLTAGE, usb_protocol.PB_NEG_VOLT) == false)
                 {
                     ResultBox.Text = "Offline mode.";
                 }

@@ -191,6 +191,19 @@ namespace Test_Bulk
         }
         #endregion
 
+        // The number typed in a field, held within its range, set in the field and returned. Under
+        // Mono a KeyDown comes before the field takes in the typed text, so Value can still hold
+        // the previous number; the function generator reads the Text the same way.
+        public static decimal TypedValue(NumericUpDown field)
+        {
+            decimal result;
+            if (decimal.TryParse(field.Text, out result))
+            {
+                field.Value = Math.Round(Math.Max(field.Minimum, Math.Min(field.Maximum, result)), field.DecimalPlaces);
+            }
+            return field.Value;
+        }
+
         // Func Gen Frequency display format
         public static string DisplayFrequency(string x, double value)
         {

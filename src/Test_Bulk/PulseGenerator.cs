@@ -111,6 +111,9 @@ namespace Test_Bulk
                 TimeRead.Text = PB507.DisplayPeriod(TimeRead.Text, 10000000000 / ulFrequency);
                 LevelRead.Text = string.Format("{0:F1} Vpp", usLevel / 10f);
                 DutyRead.Text = string.Format("{0:F0} %", ucDuty);
+                ChangeFreq.Value = ulFrequency / 10M;
+                ChangeLevel.Value = usLevel / 10M;
+                ChangeDuty.Value = ucDuty;
 
                 CMOSOnOff.Checked = (ucCMOSOnOff == 1);
                 LedCMOS.State = (ucCMOSOnOff == 1) ? LBLed.LedState.On : LBLed.LedState.Off;
@@ -127,7 +130,7 @@ namespace Test_Bulk
             // decimal x 10 gives the trainer's 0.1 Hz units, so 2500.0 Hz is sent as 25000.
             if (e.KeyValue == '\r')
             {
-                if (Program.MainForm.SendData((uint)(ChangeFreq.Value * 10), usb_protocol.SET_FREQ, usb_protocol.PB_PULSE_GEN) == false)
+                if (Program.MainForm.SendData((uint)(PB507.TypedValue(ChangeFreq) * 10), usb_protocol.SET_FREQ, usb_protocol.PB_PULSE_GEN) == false)
                 {
                     ResultBox.Text = "Offline mode.";
                 }
@@ -139,7 +142,7 @@ namespace Test_Bulk
             // Vpp x 10 gives 0.1 V units, so 3.5 Vpp is sent as 35.
             if (e.KeyValue == '\r')
             {
-                if (Program.MainForm.SendData((uint)(ChangeLevel.Value * 10), usb_protocol.SET_LEVEL, usb_protocol.PB_PULSE_GEN) == false)
+                if (Program.MainForm.SendData((uint)(PB507.TypedValue(ChangeLevel) * 10), usb_protocol.SET_LEVEL, usb_protocol.PB_PULSE_GEN) == false)
                 {
                     ResultBox.Text = "Offline mode.";
                 }
@@ -150,7 +153,7 @@ namespace Test_Bulk
         {
             if (e.KeyValue == '\r')
             {
-                if (Program.MainForm.SendData((uint)ChangeDuty.Value, usb_protocol.SET_DUTY, usb_protocol.PB_PULSE_GEN) == false)
+                if (Program.MainForm.SendData((uint)PB507.TypedValue(ChangeDuty), usb_protocol.SET_DUTY, usb_protocol.PB_PULSE_GEN) == false)
                 {
                     ResultBox.Text = "Offline mode.";
                 }
