@@ -46,8 +46,14 @@ namespace Tests
                 // Reopened, the fields hold the readings' values through the knobs
                 fg.Close();
                 fg = OpenFGen(main);
-                Assert.Equal(2.5M, TestUtil.Field<NumericUpDown>(fg, "ChangeFreq").Value);
+                freq = TestUtil.Field<NumericUpDown>(fg, "ChangeFreq");
+                Assert.Equal(2.5M, freq.Value);
                 Assert.Equal(5.0M, TestUtil.Field<NumericUpDown>(fg, "ChangeLevel").Value);
+
+                // Under 1 kHz typed in kHz goes out in Hz
+                TestUtil.Type(freq, "0.5");
+                Enter(freq);
+                Assert.True(TestUtil.Pump(() => fg.FreqReadText == "500.0 Hz"));
             }
             finally
             {

@@ -900,10 +900,10 @@ namespace Test_Bulk
                         Step.Items.Insert(3, "100 Hz");
                     }
                     range = 1;
-                    result *= 10;
+                    result *= 10000;
 
                 }
-                if ((result < 10) && (result > 0.999))
+                else if ((result < 10) && (result > 0.999))
                 {
                     ChangeFreq.DecimalPlaces = 3;
                     if (range != 2)
@@ -1081,7 +1081,8 @@ namespace Test_Bulk
             Pen soft_pen = new Pen(Color.LightGray);
             soft_pen.DashStyle = DashStyle.Dot;
 
-            g.DrawRectangle(new Pen(Color.White, 2), left + 1, top + 1, width - 2, height - 2);
+            using (Pen white_pen = new Pen(Color.White, 2))
+                g.DrawRectangle(white_pen, left + 1, top + 1, width - 2, height - 2);
 
             int x;
             for (x = 1; x < nyquares * 2; x++)
@@ -1135,6 +1136,7 @@ namespace Test_Bulk
                 xold = xn;
                 yold = y;
             }
+            soft_pen.Dispose();
         }
 
         private void FreqRead_TextChanged(object sender, EventArgs e)

@@ -174,6 +174,8 @@ namespace Test_Bulk
                     // reading.
                     LedConnect.State = GSctrls0100.IndustrialCtrls.Leds.LBLed.LedState.Blinking;
 
+                    // close the removed device's handles before arrival opens new ones
+                    closeDevice();
                     // set first form
                     DisconnectedStatus("Searching for PB-507 device...");                    
                 }
@@ -456,9 +458,9 @@ namespace Test_Bulk
                         // Removing a fresh delegate works because delegates compare equal on
                         // target and method.
                         mEpReader.DataReceived -= new EventHandler<EndpointDataEventArgs>(mEp_DataReceived);
-                        mEpReader.Dispose();
                         if (DevConnected)
                             mEpReader.ReadFlush();
+                        mEpReader.Dispose();
                         mEpReader = null;
                     }                       
 
@@ -2190,6 +2192,7 @@ namespace Test_Bulk
 
                 // Stop device notification
                 devNotifier.Enabled = false;
+                devNotifier.OnDeviceNotify -= onDevNotify;
 
                 AddItemToLog("PB-507 Trainer disconnected.", true);
                 Connect.Text = "Connect";

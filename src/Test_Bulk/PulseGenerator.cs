@@ -206,7 +206,8 @@ namespace Test_Bulk
 
             Pen soft_pen = new Pen(Color.LightGray);
             soft_pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;
-            g.DrawRectangle(new Pen(Color.White, 2), 1, 1, width - 2, height - 2);
+            using (Pen white_pen = new Pen(Color.White, 2))
+                g.DrawRectangle(white_pen, 1, 1, width - 2, height - 2);
             for (int x = 1; x < 10; x++)
             {
                 g.DrawLine(soft_pen, width * x / 10, 0, width * x / 10, height);
@@ -232,7 +233,9 @@ namespace Test_Bulk
             }
             points[4 * Nper] = new Point(width, low);
 
-            g.DrawLines(new Pen(colorSignal, 2), points);
+            soft_pen.Dispose();
+            using (Pen signal_pen = new Pen(colorSignal, 2))
+                g.DrawLines(signal_pen, points);
         }
     }
 }
