@@ -519,10 +519,9 @@ namespace Test_Bulk
         {
 
             // Convert the int into four bytes of data stored into array, low byte first
-            var b = new byte[4];
             // BitConverter follows the machine's byte order, which is little-endian on the x86 and
             // x64 Windows machines this runs on.
-            b = BitConverter.GetBytes(DataSend);
+            var b = BitConverter.GetBytes(DataSend);
 
             // Packet structure   
             byte[] writeBuffer = new byte[12];
@@ -559,8 +558,7 @@ namespace Test_Bulk
         #region Read from device
         public void mEp_DataReceived(object sender, EndpointDataEventArgs e)
         {
-            OnDataReceivedDelegate onDataReceivedddelegate = new OnDataReceivedDelegate(OnDataReceived);
-            OnDataReceivedDelegate dataDelegate = onDataReceivedddelegate;
+            OnDataReceivedDelegate dataDelegate = new OnDataReceivedDelegate(OnDataReceived);
             // DataReceived fires on the endpoint reader's own thread. Invoke runs OnDataReceived
             // on the UI thread and blocks this thread until it returns, so packets are decoded one
             // at a time and in order of arrival. Invoke throws if the form's handle no longer

@@ -16,8 +16,7 @@ namespace Test_Bulk
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
@@ -123,22 +122,19 @@ namespace Test_Bulk
 		/// </summary>
 		private void SaveOptions_Load(object sender, EventArgs e)
 		{
-			bool flag = Settings1.Default.SaveOptions == 0;
-			if (flag)
+			if (Settings1.Default.SaveOptions == 0)
 			{
 				this.Dontsave.Checked = true;
 			}
 			else
 			{
-				bool flag2 = Settings1.Default.SaveOptions == 1;
-				if (flag2)
+				if (Settings1.Default.SaveOptions == 1)
 				{
 					this.Autosave.Checked = true;
 				}
 				else
 				{
-					bool flag3 = Settings1.Default.SaveOptions == 2;
-					if (flag3)
+					if (Settings1.Default.SaveOptions == 2)
 					{
 						this.Promptsave.Checked = true;
 					}
