@@ -373,7 +373,7 @@ namespace Test_Bulk
                 g_ucStep = 0;
                 if ((range == 1) || (range == 4))
                 {
-                    ChangeFreq.Increment = (decimal)0.1;
+                    ChangeFreq.Increment = 0.1M;
                 }
                 else if (range == 2)
                 {
@@ -467,10 +467,7 @@ namespace Test_Bulk
                  Step.Items.Insert(1, "1 Hz");
                  Step.Items.Insert(2, "10 Hz");
                  Step.Items.Insert(3, "100 Hz");
-                 ChangeFreq.Increment = (decimal)0.1;
-
-                 decimal numvalue;
-                 decimal.TryParse(ChangeFreq.Text, out numvalue);
+                 ChangeFreq.Increment = 0.1M;
 
                  range = 1;
              }
@@ -525,7 +522,7 @@ namespace Test_Bulk
                 Step.Items.Insert(2, "0.1 MHz");
                 range = 5;
                 ChangeFreq.Increment = 0.001M;
-                ChangeFreq.Maximum = (decimal)1.000;
+                ChangeFreq.Maximum = 1M;
             }
 
 			if(range >= range_old)
@@ -619,7 +616,7 @@ namespace Test_Bulk
 			{
 				// 0.1 Hz is the lowest frequency in Hz mode. The control's own Minimum of 0.000001
 				// is lower because the control is shared with kHz and MHz.
-				if(ChangeFreq.Value < (decimal)0.1)
+				if(ChangeFreq.Value < 0.1M)
 				{
 					ChangeFreq.Value = 0.1M;
 				}
@@ -636,7 +633,7 @@ namespace Test_Bulk
 			}
             else if ((result > 1000) && (Multiple.SelectedIndex == 2))
             {
-                result = (float)10000000;
+                result = 10000000;
                 ChangeFreq.Value = 1.000M;
             }
             else if(((Multiple.SelectedIndex == 1) || (Multiple.SelectedIndex == 2)) )//KHz
@@ -1026,7 +1023,7 @@ namespace Test_Bulk
             }
             else
             {
-                FreqKnob.Value = (float)10000000;
+                FreqKnob.Value = 10000000;
                 ulFrequency = 10000000;
             }
             SendFrequency();
@@ -1111,8 +1108,8 @@ namespace Test_Bulk
             Sig.Offset = 0.0F;
             Sig.Invert = false;
 
-            float xold = Convert.ToInt32(0);
-            float yold = Convert.ToInt32(0);
+            float xold = 0;
+            float yold = 0;
             float y = 0.0F;
             float xn = 0.0F;
 
@@ -1122,8 +1119,8 @@ namespace Test_Bulk
 
             for (int n = 0; n < width; n++)
             {
-                xn = (float)(n);
-                y = Convert.ToSingle(Sig.GetValue((float)n, 1f));
+                xn = n;
+                y = Convert.ToSingle(Sig.GetValue(n, 1f));
 
                 // A segment needs a previous point, so the first sample only starts the line.
                 if (n > 0)

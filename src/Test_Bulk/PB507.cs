@@ -639,7 +639,7 @@ namespace Test_Bulk
                 FunctionGenerator.ulFrequency = BitConverter.ToUInt32(readBuffer, 12);
                 
                 // The FG frequency is in 0.1 Hz steps; see DisplayFrequency.
-                FGen.FreqReadText = DisplayFrequency(FGen.FreqReadText, (double)FunctionGenerator.ulFrequency);
+                FGen.FreqReadText = DisplayFrequency(FGen.FreqReadText, FunctionGenerator.ulFrequency);
                 // Period in nanoseconds: with 0.1 Hz steps, 1e10 / ulFrequency ns. Example: 10000
                 // (1 kHz) gives 1000000 ns, shown as "1.000 ms". The division is integer, so the
                 // period is truncated to whole nanoseconds, and ulFrequency must not be 0 here.
@@ -712,7 +712,7 @@ namespace Test_Bulk
                 // Frequency
                 PulseGenerator.ulFrequency = BitConverter.ToUInt32(readBuffer, 21);
 
-                PGen.FreqReadText = DisplayFrequency(PGen.FreqReadText, (double)PulseGenerator.ulFrequency);
+                PGen.FreqReadText = DisplayFrequency(PGen.FreqReadText, PulseGenerator.ulFrequency);
                 // Same nanosecond period as for the function generator, with the same non-zero
                 // requirement.
                 PGen.TimeReadText = DisplayPeriod(PGen.TimeReadText, 10000000000L / PulseGenerator.ulFrequency);
@@ -1164,7 +1164,7 @@ namespace Test_Bulk
 
 
                 // BCD
-                DigitalReader.ulBCDValue = (uint)readBuffer[48];
+                DigitalReader.ulBCDValue = readBuffer[48];
 
                 // The BCD byte is shown as two digits, high nibble first. Nibbles above 9 become
                 // letters: adding 55 maps 10 to 'A' (65) and 15 to 'F'. Example: 0x3C shows "3"
@@ -1210,7 +1210,7 @@ namespace Test_Bulk
                 // must stay ahead of the type-only test that follows it, or every packet of the
                 // type would fall into the second branch.
                 FunctionGenerator.ulFrequency = BitConverter.ToUInt32(get4bytes, 0);
-                FGen.FreqReadText = DisplayFrequency(FGen.FreqReadText, (double)FunctionGenerator.ulFrequency);
+                FGen.FreqReadText = DisplayFrequency(FGen.FreqReadText, FunctionGenerator.ulFrequency);
                 FGen.TimeReadText = DisplayPeriod(FGen.TimeReadText, 10000000000L / FunctionGenerator.ulFrequency);
                 FGen.ResultBoxText = "Frequency updated.";               
 
@@ -1223,7 +1223,7 @@ namespace Test_Bulk
                 // Any non-zero parameter lands here.
                 PulseGenerator.ulFrequency = BitConverter.ToUInt32(get4bytes, 0);
 
-                PGen.FreqReadText = DisplayFrequency(PGen.FreqReadText, (double)PulseGenerator.ulFrequency);
+                PGen.FreqReadText = DisplayFrequency(PGen.FreqReadText, PulseGenerator.ulFrequency);
                 PGen.TimeReadText = DisplayPeriod(PGen.TimeReadText, 10000000000L / PulseGenerator.ulFrequency);
                 PGen.ResultBoxText = "Frequency updated.";              
 

@@ -206,15 +206,15 @@ namespace WizardTest {
 
 		public tLMDFUErr DFUDownload()
 		{
-			tLMDFUErr err = (tLMDFUErr)0;
+			tLMDFUErr err = tLMDFUErr.DFU_OK;
 			// Handle is read here on the UI thread, because the download runs on a pool thread and
 			// posts its progress to this window.
 			IntPtr hwndNotify = this.Handle;
 
 			uint ulBinLen = (uint) Wizard.mDFUFileStream.BaseStream.Length;
-			byte[] pcUpdateBuffer = new byte[(long)(ulong)ulBinLen];
+			byte[] pcUpdateBuffer = new byte[ulBinLen];
 
-			for (int i = 0; i < (long)(ulong)ulBinLen; i++)
+			for (int i = 0; i < ulBinLen; i++)
 				pcUpdateBuffer[i] = Wizard.mDFUFileStream.ReadByte();
 			// The whole file is now in the buffer, so the stream is closed before the transfer
 			// starts.
@@ -229,7 +229,7 @@ namespace WizardTest {
 			err = LMDFUStatusGet(Wizard.hHandle, ref eStatus);
 			// Zero means success, and only then is the download queued. Otherwise Finish is the
 			// only way out.
-			if (err == (tLMDFUErr)0)
+			if (err == tLMDFUErr.DFU_OK)
 			{
 				LMDFUdbd.BeginInvoke(Wizard.hHandle,pcUpdateBuffer,ulBinLen,sParams.ulAppStartAddr, true, hwndNotify, new AsyncCallback(LMDFUDownloadBinCallback), null);
 				// This is set when the download is queued, not when it succeeds.
