@@ -406,11 +406,11 @@ namespace Test_Bulk
                 byte[] writeBuffer = new byte[12];
 
                 // Write packet to buffer
-                writeBuffer[0] = 0x01;        	// Header 1
+                writeBuffer[0] = usb_protocol.PROTOCOL_VERSION_1; // Header 1
                 writeBuffer[1] = 0x0C;	        // Header 2
                 // Packet type 0x00 is the init request; its answer is the 0x80 packet decoded in
                 // showBytes.
-                writeBuffer[2] = 0x00;          // Packet Type
+                writeBuffer[2] = usb_protocol.HELLO_CMD; // Packet Type
                 writeBuffer[3] = 0x00;          // Parameter
                 for (int i = 4; i < 12; i++)    // Data info bytes
                     writeBuffer[i] = 0x00;
@@ -498,9 +498,9 @@ namespace Test_Bulk
             byte[] writeBuffer = new byte[12];
 
             // Write packet to buffer
-            writeBuffer[0] = 0x01;        	// Header 1
+            writeBuffer[0] = usb_protocol.PROTOCOL_VERSION_1; // Header 1
             writeBuffer[1] = 0x0C;	        // Header 2
-            writeBuffer[2] = 0x01;          // Packet Type
+            writeBuffer[2] = usb_protocol.GOODBYE_CMD; // Packet Type
             writeBuffer[3] = 0x00;          // Parameter
             for (int i = 4; i < 12; i++)    // Data info bytes
                 writeBuffer[i] = 0x00;
@@ -527,7 +527,7 @@ namespace Test_Bulk
             byte[] writeBuffer = new byte[12];
 
             // Write packet to buffer
-            writeBuffer[0] = 0x01;        // Header 1
+            writeBuffer[0] = usb_protocol.PROTOCOL_VERSION_1; // Header 1
             writeBuffer[1] = 0x0C;	      // Header 2
             writeBuffer[2] = packetType;  // Packet Type
             writeBuffer[3] = ucParam;     // Parameter
@@ -589,7 +589,7 @@ namespace Test_Bulk
 
 
             // Check packet format
-            if (readBuffer[0] != 0x01)
+            if (readBuffer[0] != usb_protocol.PROTOCOL_VERSION_1)
             {
                 // A packet failing either header check is reported only in the function generator
                 // window and is not decoded further.
@@ -607,7 +607,7 @@ namespace Test_Bulk
             // Check packet type
             #region Connect request
 
-            if (readBuffer[2] == 0x80)           // Connect request answer, with init data
+            if (readBuffer[2] == usb_protocol.HELLO_RESPONSE)           // Connect request answer, with init data
             {
                 // Reply to the init request, carrying every instrument's state at fixed offsets:
                 // 12-15 FG frequency, 16-17 FG level, 18 waveform, 19 FG output, 20 FG TTL; 21-24
@@ -1195,7 +1195,7 @@ namespace Test_Bulk
 
             #region Init packet
             // Init packet
-            else if (readBuffer[2] == 0x96)    // Init (calibration packet)
+            else if (readBuffer[2] == usb_protocol.CALIBRATION_MODE)    // Init (calibration packet)
             {
                 // Calibration mode is only logged; no state changes.
                 AddItemToLog("PB-507 Trainer in calibration mode. All commands are rejected by the device.", false);
@@ -1203,7 +1203,7 @@ namespace Test_Bulk
             }
             #endregion Init packet
 
-            else if ((readBuffer[2] == 0x81) && (readBuffer[3] == 0x00))  // Set FG frequency
+            else if ((readBuffer[2] == usb_protocol.FREQ_UPDATED) && (readBuffer[3] == usb_protocol.PB_FUNCTION_GEN))  // Set FG frequency
             {
                 // Types 0x81, 0x82, 0x86 and 0x88 are shared. Parameter 0 addresses the first
                 // instrument (FG, or +V) and any other parameter the second. The parameter-0 test
@@ -1218,7 +1218,7 @@ namespace Test_Bulk
                     AddItemToLog("Function Generator frequency set to "+FGen.FreqReadText+".", false);
             }
 
-            else if (readBuffer[2] == 0x81)  // Set PG frequency
+            else if (readBuffer[2] == usb_protocol.FREQ_UPDATED)  // Set PG frequency
             {
                 // Any non-zero parameter lands here.
                 PulseGenerator.ulFrequency = BitConverter.ToUInt32(get4bytes, 0);
@@ -1232,7 +1232,7 @@ namespace Test_Bulk
             }
 
 
-            else if ((readBuffer[2] == 0x82) && (readBuffer[3] == 0x00))  // Set FG amplitude
+            else if ((readBuffer[2] == usb_protocol.LEVEL_UPDATED) && (readBuffer[3] == usb_protocol.PB_FUNCTION_GEN))  // Set FG amplitude
             {
                 // The value comes from bytes 4-5, in 0.1 V steps.
                 FunctionGenerator.usLevel = BitConverter.ToUInt16(get4bytes, 0);
@@ -1245,7 +1245,7 @@ namespace Test_Bulk
                 FGen.panel1.Refresh();
             }
 
-            else if (readBuffer[2] == 0x82)  // Set PG amplitude
+            else if (readBuffer[2] == usb_protocol.LEVEL_UPDATED)  // Set PG amplitude
             {
                 PulseGenerator.usLevel = BitConverter.ToUInt32(get4bytes, 0);
                 PGen.LevelReadText = string.Format("{0:F1} Vpp", PulseGenerator.usLevel/10f);
@@ -1258,7 +1258,7 @@ namespace Test_Bulk
                 PGen.panel1.Refresh();
             }
 
-            else if (readBuffer[2] == 0x83)    // Set duty cycle
+            else if (readBuffer[2] == usb_protocol.DUTY_UPDATED)    // Set duty cycle
             {
                 // Only byte 4 carries the duty cycle.
                 PulseGenerator.ucDuty = get4bytes[0];
@@ -1271,7 +1271,7 @@ namespace Test_Bulk
                 PGen.panel1.Refresh();
             }
 
-            else if ((readBuffer[2] == 0x84))    // Set FG waveform
+            else if ((readBuffer[2] == usb_protocol.WAVEFORM_UPDATED))    // Set FG waveform
             {
                 // The full 32-bit data must equal 0, 1 or 2. Any other value changes nothing but
                 // the redraw.
@@ -1309,7 +1309,7 @@ namespace Test_Bulk
                 FGen.panel1.Refresh();
             }
 
-            else if ((readBuffer[2] == 0x85))    // Set FG on/off
+            else if ((readBuffer[2] == usb_protocol.FUNC_STATE_UPDATED))    // Set FG on/off
             {
                 // Only a data value of exactly 1 turns the output on; anything else turns it off.
                 if ((BitConverter.ToUInt32(get4bytes, 0) == 1))
@@ -1336,7 +1336,7 @@ namespace Test_Bulk
                 FGen.panel1.Refresh();
             }
 
-            else if ((readBuffer[2] == 0x86) && (readBuffer[3] == 0x00))    // Set FG TTL on/off
+            else if ((readBuffer[2] == usb_protocol.TTL_GEN_STATE_UPDATED) && (readBuffer[3] == usb_protocol.PB_FUNCTION_GEN))    // Set FG TTL on/off
             {
                 // As for the output: only exactly 1 means on.
                 if ((BitConverter.ToUInt32(get4bytes, 0) == 1))
@@ -1363,7 +1363,7 @@ namespace Test_Bulk
             }
 
             
-            else if (readBuffer[2] == 0x86)    // Set PG TTL on/off
+            else if (readBuffer[2] == usb_protocol.TTL_GEN_STATE_UPDATED)    // Set PG TTL on/off
             {
                 if ((BitConverter.ToUInt32(get4bytes, 0) == 1))
                 {
@@ -1388,7 +1388,7 @@ namespace Test_Bulk
                 }
             }
 
-            else if ((readBuffer[2] == 0x87))    // Set PG CMOS on/off
+            else if ((readBuffer[2] == usb_protocol.CMOS_PULSE_UPDATED))    // Set PG CMOS on/off
             {
                 if ((BitConverter.ToUInt32(get4bytes, 0) == 1))
                 {
@@ -1414,7 +1414,7 @@ namespace Test_Bulk
                 PGen.panel1.Refresh();
             }
 
-            else if ((readBuffer[2] == 0x88) && (readBuffer[3] == 0x00))  // Set +V
+            else if ((readBuffer[2] == usb_protocol.UPSVOLTAGE_UPDATED) && (readBuffer[3] == usb_protocol.PB_POS_VOLT))  // Set +V
             {
                 // Parameter 0 is +V, in 0.1 V steps from bytes 4-5.
                 DCPowerSupplies.usPosV = BitConverter.ToUInt16(get4bytes, 0);
@@ -1425,7 +1425,7 @@ namespace Test_Bulk
                     AddItemToLog("User power supply positive voltage set to "+UPS.VplusText+".", false);
             }
 
-            else if (readBuffer[2] == 0x88)  // Set -V
+            else if (readBuffer[2] == usb_protocol.UPSVOLTAGE_UPDATED)  // Set -V
             {
                 // Any non-zero parameter is -V; the sign handling matches the init reply.
                 DCPowerSupplies.usNegV = BitConverter.ToUInt16(get4bytes, 0);
@@ -1440,7 +1440,7 @@ namespace Test_Bulk
                     AddItemToLog("User power supply negative voltage set to "+UPS.VminusText+".", false);
             }
 
-            else if (readBuffer[2] == 0x89)  // User Power Supply heartbeat
+            else if (readBuffer[2] == usb_protocol.UPS_UPDATED)  // User Power Supply heartbeat
             {
                 // LED indication states
                 DCPowerSupplies.ulUPSLeds = BitConverter.ToUInt32(get4bytes, 0);
@@ -1481,7 +1481,7 @@ namespace Test_Bulk
                     UPS.VminusText = string.Format("- {0:F1} V", (BitConverter.ToUInt32(readBuffer, 16) - 50000) / 1000000d);
             }
 
-            else if (readBuffer[2] == 0x8A)  // Frequency Counter heartbeat
+            else if (readBuffer[2] == usb_protocol.COUNTERSTATE_UPDATED)  // Frequency Counter heartbeat
             {
                 // No signal
                 if (GetBit(readBuffer[4], 6) == true)
@@ -1534,7 +1534,7 @@ namespace Test_Bulk
                 }
             }
 
-            else if (readBuffer[2] == 0x8B)     // Frequency Counter, Frequency
+            else if (readBuffer[2] == usb_protocol.COUNTER_UPDATED)     // Frequency Counter, Frequency
             {
                 // The counter frequency is a 32-bit value in 0.01 Hz steps at byte 12. The period
                 // is a 64-bit value in 0.1 ns steps at byte 16, so this packet needs 24 bytes.
@@ -1551,7 +1551,7 @@ namespace Test_Bulk
             }
             
 
-            else if (readBuffer[2] == 0x8C)     // Frequency Counter, Polarity
+            else if (readBuffer[2] == usb_protocol.COUNTERPOL_UPDATED)     // Frequency Counter, Polarity
             {
 
                 // Polarity comes from byte 4; 1 is bipolar.
@@ -1580,7 +1580,7 @@ namespace Test_Bulk
                 }
             }
 
-            else if (readBuffer[2] == 0x8D)     // Frequency Counter, Mode
+            else if (readBuffer[2] == usb_protocol.COUNTERMODE_UPDATED)     // Frequency Counter, Mode
             {
                 // ToBoolean treats any non-zero byte as true, so any non-zero value selects manual
                 // mode.
@@ -1599,7 +1599,7 @@ namespace Test_Bulk
                 }
             }
 
-            else if (readBuffer[2] == 0x97)     // Configuration, auto save
+            else if (readBuffer[2] == usb_protocol.AUTOSAVE_UPDATED)     // Configuration, auto save
             {
                 // Inverted as in the init reply: true means auto save off.
                 Configuration.bAutoSaveMode = System.Convert.ToBoolean(readBuffer[4]);
@@ -1617,7 +1617,7 @@ namespace Test_Bulk
                 }
             }
 
-            else if (readBuffer[2] == 0x98)     // Configuration, power on
+            else if (readBuffer[2] == usb_protocol.POWERON_UPDATED)     // Configuration, power on
             {
                 Configuration.bPowerOn = System.Convert.ToBoolean(readBuffer[4]);
                 if (Configuration.bPowerOn == true)
@@ -1634,7 +1634,7 @@ namespace Test_Bulk
                 }
             }
 
-            else if (readBuffer[2] == 0x99)     // Configuration, unlock
+            else if (readBuffer[2] == usb_protocol.LOCKUNLOCK_UPDATED)     // Configuration, unlock
             {
                 Configuration.bLockUnlock = System.Convert.ToBoolean(readBuffer[4]);
                 if (Configuration.bLockUnlock == true)
@@ -1651,7 +1651,7 @@ namespace Test_Bulk
                 }
             }
 
-            else if (readBuffer[2] == 0x9A)     // Configuration, scrolling
+            else if (readBuffer[2] == usb_protocol.SCROLLING_UPDATED)     // Configuration, scrolling
             {
                 // Codes 0 to 2 as in the init reply. Larger codes change nothing and log nothing.
                 Configuration.PageScrolling = System.Convert.ToUInt16(readBuffer[4]);
@@ -1676,7 +1676,7 @@ namespace Test_Bulk
                 }
             }
 
-            else if (readBuffer[2] == 0x91)  // Logic Indicator
+            else if (readBuffer[2] == usb_protocol.LI_UPDATED)  // Logic Indicator
             {
                 // Individual LEDs states
                 DigitalReader.ulLIState = BitConverter.ToUInt16(get4bytes, 0);
@@ -1743,7 +1743,7 @@ namespace Test_Bulk
                 }                
             }
 
-            else if (readBuffer[2] == 0x95)    // BCD
+            else if (readBuffer[2] == usb_protocol.BCD_UPDATED)    // BCD
             {
                 // All four data bytes are read, but only the two nibbles of the low byte are
                 // shown.
@@ -1772,11 +1772,11 @@ namespace Test_Bulk
                 }                
             }
 
-            else if ((readBuffer[2] == 0x8E))    // Digital Writer
+            else if ((readBuffer[2] == usb_protocol.LOGIC_LEVEL_UPDATED))    // Digital Writer
             {
                 // Byte 3 picks the setting: 0x1A logic switch level, 0x1B indicator level, 0x1F
                 // probe level. The three tests are separate ifs, and at most one matches.
-                if (readBuffer[3] == 0x1A)     // Logic switches CMOS level
+                if (readBuffer[3] == usb_protocol.PB_LS)     // Logic switches CMOS level
                 {
                     DigitalWriter.bLSLevel = readBuffer[4];
                     if (DigitalWriter.bLSLevel == 1)
@@ -1803,7 +1803,7 @@ namespace Test_Bulk
                     }
                 }
 
-                if (readBuffer[3] == 0x1B)     // Logic indicator CMOS/TTL
+                if (readBuffer[3] == usb_protocol.PB_LI)     // Logic indicator CMOS/TTL
                 {
                     // Indicator level codes: 0 TTL, 1 CMOS, 2 TTL float (both LEDs off), 3 CMOS
                     // float (shown as CMOS). The float codes set no result text and write no log
@@ -1847,7 +1847,7 @@ namespace Test_Bulk
                     }
                 }
 
-                if (readBuffer[3] == 0x1F)     // Logic probe CMOS/TTL
+                if (readBuffer[3] == usb_protocol.PB_LP)     // Logic probe CMOS/TTL
                 {
                     // Same four codes as the indicator level.
                     DigitalReader.bLPLevel = readBuffer[4];
@@ -1890,7 +1890,7 @@ namespace Test_Bulk
                 }
             }
 
-            else if (readBuffer[2] == 0x8F)   // Logic probe PULSE/MEM
+            else if (readBuffer[2] == usb_protocol.LP_MODE_UPDATED)   // Logic probe PULSE/MEM
             {
                 // 0 is pulse mode; any other value is memory mode.
                 DigitalReader.bLPMode = readBuffer[4];
@@ -1918,7 +1918,7 @@ namespace Test_Bulk
                 }
             }
 
-            else if (readBuffer[2] == 0x90)  // Logic switches
+            else if (readBuffer[2] == usb_protocol.LS_UPDATED)  // Logic switches
             {
                 // Same odd-bit layout as bytes 38-39 of the init reply: a clear bit shows green, a
                 // set bit red.
@@ -1955,7 +1955,7 @@ namespace Test_Bulk
                     AddItemToLog("Logic switches state = "+Writer.LSNumericText+" Hex.", false);
             }
 
-            else if ((readBuffer[2] == 0x93))   // Debounced pushbuttons
+            else if ((readBuffer[2] == usb_protocol.DPB_UPDATED))   // Debounced pushbuttons
             {
                 // Same pushbutton bits as byte 45 of the init reply.
                 if ((readBuffer[4] & 0x01) == 0x01)
@@ -2021,7 +2021,7 @@ namespace Test_Bulk
                 DigitalWriter.ucDPB = readBuffer[4];
             }
 
-            else if ((readBuffer[2] == 0x94))   // Debounced SPDTs
+            else if ((readBuffer[2] == usb_protocol.SPDT_UPDATED))   // Debounced SPDTs
             {
                 // Bit 6 selects the SPDT 1 position and bit 7 the SPDT 2 position: clear is
                 // position 1, set is position 2. A message is written only when the bit differs
@@ -2089,7 +2089,7 @@ namespace Test_Bulk
                 DigitalWriter.ucDPBTampon = readBuffer[4];
             }
 
-            else if ((readBuffer[2] == 0x92))  // Logic Probe
+            else if ((readBuffer[2] == usb_protocol.LP_UPDATED))  // Logic Probe
             {
                 // Pulse, High and Low status
                 DigitalReader.LPState = readBuffer[4];
@@ -2739,7 +2739,7 @@ namespace Test_Bulk
             {
                 // Type 0x11 is sent with zero data and parameter; the log line is written only
                 // when the write succeeded.
-                if (Program.MainForm.SendData(0, 0x11, 0))  // Load config data
+                if (Program.MainForm.SendData(0, usb_protocol.SET_DEFAULT_CONFIG, 0))  // Load config data
                     AddItemToLog("Load default configuration request sent to the device.", false);
             }
         }
