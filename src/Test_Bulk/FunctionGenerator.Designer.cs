@@ -603,7 +603,7 @@ namespace Test_Bulk
             this.Step.Name = "Step";
             this.Step.Size = new System.Drawing.Size(79, 21);
             this.Step.TabIndex = 62;
-            this.Step.SelectedValueChanged += new System.EventHandler(this.comboBox2_SelectedValueChanged);
+            this.Step.SelectedValueChanged += new System.EventHandler(this.Step_SelectedValueChanged);
             // 
             // RangeDown
             // 

@@ -363,7 +363,7 @@ namespace Test_Bulk
             }
         }
 
-        private void comboBox2_SelectedValueChanged(object sender, EventArgs e)
+        private void Step_SelectedValueChanged(object sender, EventArgs e)
 		{
 			float result;
             float.TryParse(ChangeFreq.Text, out result);
@@ -1071,9 +1071,9 @@ namespace Test_Bulk
 
             int baseline = 3 * height / 8;
 
-            int nyquares = 5;
+            int nsquares = 5;
 
-            int dx = width / nyquares;
+            int dx = width / nsquares;
 
             Pen soft_pen = new Pen(Color.LightGray);
             soft_pen.DashStyle = DashStyle.Dot;
@@ -1082,7 +1082,7 @@ namespace Test_Bulk
                 g.DrawRectangle(white_pen, left + 1, top + 1, width - 2, height - 2);
 
             int x;
-            for (x = 1; x < nyquares * 2; x++)
+            for (x = 1; x < nsquares * 2; x++)
             {
                 // dx / 2 is computed first in integers: a 200 px panel gives dx = 40 and a line
                 // every 20 px.

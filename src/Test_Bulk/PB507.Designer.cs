@@ -240,7 +240,7 @@ namespace Test_Bulk
             this.FGenMenuItem.Name = "FGenMenuItem";
             this.FGenMenuItem.Size = new System.Drawing.Size(40, 40);
             this.FGenMenuItem.ToolTipText = "Function generator";
-            this.FGenMenuItem.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.FGenMenuItem.Click += new System.EventHandler(this.FGenMenuItem_Click);
             // 
             // PGenMenuItem
             // 
@@ -253,7 +253,7 @@ namespace Test_Bulk
             this.PGenMenuItem.Name = "PGenMenuItem";
             this.PGenMenuItem.Size = new System.Drawing.Size(40, 40);
             this.PGenMenuItem.ToolTipText = "Pulse generator";
-            this.PGenMenuItem.Click += new System.EventHandler(this.pulseGeneratorToolStripMenuItem1_Click);
+            this.PGenMenuItem.Click += new System.EventHandler(this.PGenMenuItem_Click);
             // 
             // CntMenuItem
             // 
@@ -265,7 +265,7 @@ namespace Test_Bulk
             this.CntMenuItem.Name = "CntMenuItem";
             this.CntMenuItem.Size = new System.Drawing.Size(40, 40);
             this.CntMenuItem.ToolTipText = "Frequency counter";
-            this.CntMenuItem.Click += new System.EventHandler(this.frequencyCounterToolStripMenuItem1_Click);
+            this.CntMenuItem.Click += new System.EventHandler(this.CntMenuItem_Click);
             // 
             // UPSMenuItem
             // 
@@ -320,7 +320,7 @@ namespace Test_Bulk
             this.connectToolStripMenuItem.Name = "connectToolStripMenuItem";
             this.connectToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
             this.connectToolStripMenuItem.Text = "Connect";
-            this.connectToolStripMenuItem.Click += new System.EventHandler(this.coonectToolStripMenuItem_Click);
+            this.connectToolStripMenuItem.Click += new System.EventHandler(this.connectToolStripMenuItem_Click);
             // 
             // exitToolStripMenuItem
             // 

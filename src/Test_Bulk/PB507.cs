@@ -2485,7 +2485,7 @@ namespace Test_Bulk
         /// flag forces a new instance on the first open, replacing the unshown one from the
         /// constructor. Only the status text is copied into the new window.
         /// </summary>
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void FGenMenuItem_Click(object sender, EventArgs e)
         {                               // Function generator
             if ((FGen == null) || (FGen.IsDisposed) || (bFGenFirstRun))
             {
@@ -2522,7 +2522,7 @@ namespace Test_Bulk
                 FGen.FormClosing += new FormClosingEventHandler(FGen_FormClosing);
             }
         }
-        private void pulseGeneratorToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void PGenMenuItem_Click(object sender, EventArgs e)
         {                       // Pulse generator             
             if ((PGen == null) || (PGen.IsDisposed) || (bPGenFirstRun))
             {
@@ -2557,7 +2557,7 @@ namespace Test_Bulk
                 PGen.FormClosing += new FormClosingEventHandler(PGen_FormClosing);
             }            
         }
-        private void frequencyCounterToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void CntMenuItem_Click(object sender, EventArgs e)
         {                       // Frequency counter
             if ((Cnt == null) || (Cnt.IsDisposed) || (bCntFirstRun))
             {
@@ -2755,7 +2755,7 @@ namespace Test_Bulk
             Application.Exit();
         }
 
-        private void coonectToolStripMenuItem_Click(object sender, EventArgs e)
+        private void connectToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ConnectDisconnect();
         }
@@ -2985,11 +2985,11 @@ namespace Test_Bulk
             graphPointConn = new Point();
             graphPointTab = new Point();
 
-            int tempO;
-            int tempY;
+            int tabHeight;
+            int tabWidth;
             Size tabSize = tabControl1.Size;
-            tempO = tabSize.Height;
-            tempY = tabControl1.Size.Width;
+            tabHeight = tabSize.Height;
+            tabWidth = tabControl1.Size.Width;
 
             if (ToolbarState == true)
             {
@@ -3000,7 +3000,7 @@ namespace Test_Bulk
                 graphPointTab.Y = 88;
 
                 // Resize tabControl and outputLog
-                tabControl1.Size = new System.Drawing.Size(tempY, tempO + 44);
+                tabControl1.Size = new System.Drawing.Size(tabWidth, tabHeight + 44);
             }
             else
             {
@@ -3011,7 +3011,7 @@ namespace Test_Bulk
                 graphPointTab.Y = 132;
 
                 // Resize tabControl and outputLog
-                tabControl1.Size = new System.Drawing.Size(tempY, tempO - 44);
+                tabControl1.Size = new System.Drawing.Size(tabWidth, tabHeight - 44);
             }
             ConnectgroupBox.Location = new System.Drawing.Point(ConnectgroupBox.Location.X, graphPointConn.Y);
             tabControl1.Location = new System.Drawing.Point(tabControl1.Location.X, graphPointTab.Y);
@@ -3022,8 +3022,8 @@ namespace Test_Bulk
         {
             // Activates the form when message 528 arrives while it is not focused. Every message,
             // this one included, still goes on to base.WndProc.
-            int WM_MOUSEACTIVATE_RET = 528;
-            if (!this.Focused && m.Msg == WM_MOUSEACTIVATE_RET)
+            int WM_PARENTNOTIFY = 528;
+            if (!this.Focused && m.Msg == WM_PARENTNOTIFY)
             {
                 Activate();
             }
