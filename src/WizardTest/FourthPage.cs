@@ -26,7 +26,7 @@ namespace WizardTest {
 		public ProgressBar pbFirmwareUpload;
 		private Label lbStatusState;
 		private bool bUpdateCompleted = false;
-		private bool bEnableFinnishButton = false;
+		private bool bEnableFinishButton = false;
 		private tLMDFUStatus eStatus;
 		/// <summary>
 		/// Required designer variable.
@@ -224,7 +224,7 @@ namespace WizardTest {
 			LMDFUParamsGet(Wizard.hHandle, ref sParams);
 			
 			bUpdateCompleted = false;
-			bEnableFinnishButton = false;
+			bEnableFinishButton = false;
 
 			err = LMDFUStatusGet(Wizard.hHandle, ref eStatus);
 			// Zero means success, and only then is the download queued. Otherwise Finish is the
@@ -273,7 +273,7 @@ namespace WizardTest {
 					}
 					else
 					{
-						bEnableFinnishButton = true;
+						bEnableFinishButton = true;
 					}
 					break;       
 				// The verify pass restarts the bar with its own range.
@@ -287,7 +287,7 @@ namespace WizardTest {
 					bUpdateCompleted = true;
 					// Finish is enabled only if a progress message set that flag after an earlier
 					// completion message.
-					if (bEnableFinnishButton)
+					if (bEnableFinishButton)
 					{
 						lbStatusState.Text = "PB-507 Firmware Update Complete.";
 						Wizard.SetWizardButtons( WizardButton.Finish );
